@@ -8,7 +8,7 @@ namespace myVideo
 {
 	// FORM COMPONENTS
 
-	public class NavigateMainForm : DockContent
+	public class navigateMain : DockContent
 	{
 		//	FIELDS
 
@@ -44,7 +44,7 @@ namespace myVideo
 
 		// CONSTRUCTORS
 
-		public NavigateMainForm()
+		public navigateMain()
 		{
 			// Controls, images and click wiring are all in place once this returns. Subscribers
 			// can only attach to OntaskItem_Clicked after construction.
