@@ -30,3 +30,10 @@ CREATE TABLE tra_user (
 	user_mark TEXT
 );
 INSERT INTO tra_user VALUES ('1', 'admin', 'admin', '1', '系统管理员');
+-- The online videos that one has collected.
+CREATE TABLE tra_embdvideo (
+	embd_no INTEGER PRIMARY KEY AUTOINCREMENT,
+	embd_title TEXT,
+	embd_url TEXT,
+	embd_mark TEXT
+);

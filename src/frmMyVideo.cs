@@ -574,8 +574,19 @@ namespace myVideo
 					}
 					break;
 				case (int)moduleEnum.MY_ONLINEVIDEOCOUNT:
-					// This entry opens no panel; it only shows the beta notice.
-					Interaction.MsgBox("Beta版不具备幻灯播放我的像薄功能!敬请联系开发商E-mail："+"support@vendor.example",MsgBoxStyle.Exclamation,"敬请关注");
+					if(projectcountVideo==null)
+					{
+						projectcountVideo = new countVideo();
+						projectcountVideo.Show(dockPanel);
+					}
+					else
+					{
+						projectcountVideo.Dispose();
+						projectcountVideo.Close();
+						projectcountVideo = new countVideo();
+						projectcountVideo.Show(dockPanel);
+
+					}
 					break;
 				case (int)moduleEnum.MY_ONLINEVIDEOPLAY:
 					if(projectqueryEmbdVideo==null)

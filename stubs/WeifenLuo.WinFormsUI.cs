@@ -56,10 +56,25 @@ namespace WeifenLuo.WinFormsUI
 
 	public class DockContent : Form
 	{
+		private string tabText;
+
 		public DockState ShowHint { get; set; }
-		public string TabText { get; set; }
 		public DockAreas DockableAreas { get; set; }
 		public bool HideOnClose { get; set; }
+
+		/// <summary>
+		/// The caption of the content's page, also when it is set after Show.
+		/// </summary>
+		public string TabText
+		{
+			get { return tabText; }
+			set
+			{
+				tabText = value;
+				if (Parent is TabPage)
+					Parent.Text = value;
+			}
+		}
 
 		public void Show(DockPanel dockPanel)
 		{
