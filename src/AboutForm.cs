@@ -77,7 +77,7 @@ namespace myVideo
 			this.MinimizeBox = false;
 			this.Name = "AboutForm";
 			this.ShowInTaskbar = false;
-			this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
+			this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
 			this.Text = "关于本系统";
 			this.ResumeLayout(false);
 

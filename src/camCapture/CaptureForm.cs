@@ -127,7 +127,14 @@ namespace myVideo.camCapture
 			{
 				string name = saveSnap.FileName.ToLower();
 				ImageFormat format = name.EndsWith(".bmp") ? ImageFormat.Bmp : name.EndsWith(".png") ? ImageFormat.Png : ImageFormat.Jpeg;
-				snap.Save(saveSnap.FileName, format);
+				try
+				{
+					snap.Save(saveSnap.FileName, format);
+				}
+				catch(Exception error)
+				{
+					MessageBox.Show(error.Message, "抓拍保存出错");
+				}
 			}
 			snap.Dispose();
 		}
