@@ -96,6 +96,8 @@ namespace myVideo
 			// The name "tra" must match the table name passed to Fill in GetDataSource.
 			dt = GetDataSource().Tables["tra"];
 			dv = dt.DefaultView;
+			// The grid is read-only; a view that allows new rows makes Mono's DataGrid fail on focus when it is empty.
+			dv.AllowNew = false;
 			// Binding the default view lets the grid sort and filter without reloading the data.
 			dg_browse.DataSource=dv;
 		}

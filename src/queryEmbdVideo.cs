@@ -90,6 +90,7 @@ namespace myVideo
 			DataSet dsEmbd = new DataSet();
 			dataAdapterEmbd.Fill(dsEmbd,"embd");
 			dv = dsEmbd.Tables["embd"].DefaultView;
+			dv.AllowNew = false;
 			dg_embd.DataSource = dv;
 		}
 

@@ -272,7 +272,9 @@ namespace myVideo
 			OleDbDataAdapter dataAdapterTra = new OleDbDataAdapter(cmd);
 			DataSet dsTra = new DataSet();
 			dataAdapterTra.Fill(dsTra,"tra");
-			dg_query.DataSource = dsTra.Tables["tra"].DefaultView;
+			DataView dv = dsTra.Tables["tra"].DefaultView;
+			dv.AllowNew = false;
+			dg_query.DataSource = dv;
 		}
 	}
 }

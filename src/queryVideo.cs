@@ -133,6 +133,7 @@ namespace myVideo
 			DataSet dsTra = new DataSet();
 			dataAdapterTra.Fill(dsTra,"tra");
 			dv = dsTra.Tables["tra"].DefaultView;
+			dv.AllowNew = false;
 			dg_video.DataSource = dv;
 		}
 
