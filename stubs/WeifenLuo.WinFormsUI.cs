@@ -34,7 +34,6 @@ namespace WeifenLuo.WinFormsUI
 		{
 			content.TopLevel = false;
 			content.FormBorderStyle = FormBorderStyle.None;
-			content.Dock = DockStyle.Fill;
 			if (content.ShowHint == DockState.DockLeft)
 			{
 				leftArea.Width = content.Width;
@@ -51,6 +50,8 @@ namespace WeifenLuo.WinFormsUI
 				content.Disposed += delegate { documents.TabPages.Remove(page); };
 			}
 			content.Show();
+			// Filled only once shown, so that its anchored controls stretch with it.
+			content.Dock = DockStyle.Fill;
 		}
 	}
 
