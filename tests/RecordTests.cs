@@ -6,8 +6,8 @@ using Xunit;
 
 public class RecordTests
 {
-	const string ThreeRecords = "insert into tra_record(tra_carid,tra_date,tra_area,tra_errtype,tra_file) values" +
-		" ('A001','2026-12-10','北京','风景','a.avi'),('A001','2026-12-12','杭州','家庭','b.avi'),('A002','2026-12-13','北京','风景','c.avi');";
+	const string ThreeRecords = "insert into tra_record(tra_carid,tra_date,tra_time,tra_area,tra_errtype,tra_file) values" +
+		" ('A001','2026-12-10','7-8','北京','风景','a.avi'),('A001','2026-12-12','8-9','杭州','家庭','b.avi'),('A002','2026-12-13','7-8','北京','风景','c.avi');";
 
 	static DataView Rows(Control main, string grid)
 	{
@@ -73,7 +73,7 @@ public class RecordTests
 	}
 
 	[Fact]
-	public void TheCountTaskCountsByIndexPlaceAndTypeUpToTheEndDate()
+	public void TheCountTaskCountsByIndexPlaceTypeAndTimeSlotUpToTheEndDate()
 	{
 		using (var main = App.Main(ThreeRecords))
 		{
@@ -86,9 +86,13 @@ public class RecordTests
 			App.Click(main, "btncar");
 			App.Click(main, "btnarea");
 			App.Click(main, "btnerrtype");
+			// The time slot is hidden in the designer; shown, it counts too.
+			App.Find<Button>(main, "btntime").Visible = true;
+			App.Click(main, "btntime");
 			Assert.Equal("A001这段时间共视频2次！", App.Find<Label>(main, "lbcar").Text);
 			Assert.Equal("北京这段时间共视频1次！", App.Find<Label>(main, "lbarea").Text);
 			Assert.Equal("家庭类视频这段时间共有1次！", App.Find<Label>(main, "lberrtype").Text);
+			Assert.Equal("7-8时段这段时间内共发生拍摄视频1次！", App.Find<Label>(main, "lbtime").Text);
 			App.Find<TextBox>(main, "txtcarid_tj").Text = "A002";
 			App.Click(main, "btncar");
 			Assert.Equal("A002这段时间未有视频记录！", App.Find<Label>(main, "lbcar").Text);
