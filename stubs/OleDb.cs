@@ -28,11 +28,6 @@ namespace System.Data.OleDb
 			Inner.Open();
 		}
 
-		public void Close()
-		{
-			Inner.Close();
-		}
-
 		public OleDbCommand CreateCommand()
 		{
 			return new OleDbCommand("", this);
