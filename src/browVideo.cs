@@ -95,6 +95,9 @@ namespace myVideo
 		{
 			// The name "tra" must match the table name passed to Fill in GetDataSource.
 			dt = GetDataSource().Tables["tra"];
+			// A failed load has shown its message; an empty table keeps the grid bound.
+			if (dt == null)
+				dt = new DataTable("tra");
 			dv = dt.DefaultView;
 			// The grid is read-only; a view that allows new rows makes Mono's DataGrid fail on focus when it is empty.
 			dv.AllowNew = false;
@@ -108,8 +111,7 @@ namespace myVideo
 			DataSet dsTra= null;
 			strQuery =" ";
 			bool   myflag   =true;  
-				// This loop exits only after Fill succeeds. Any exception is swallowed and the
-				// whole attempt runs again, including the connection check.
+				// This loop exits after Fill succeeds, or after a failure has shown its message.
 				while ( myflag )
 				{
 				try
@@ -134,8 +136,10 @@ namespace myVideo
 					dataAdapterTra.Fill(dsTra,"tra");
 					myflag = false;
 				}
-				catch
+				catch(Exception error)
 				{
+					MessageBox.Show(error.Message,"General Error");
+					myflag = false;
 				}
 				}
 				return dsTra;

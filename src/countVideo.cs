@@ -137,6 +137,7 @@ namespace myVideo
 			this.dudTime_tj.Items.Add("12-13");
 			this.dudTime_tj.Items.Add("13-14");
 			this.dudTime_tj.Items.Add("14-15");
+			this.dudTime_tj.Items.Add("15-16");
 			this.dudTime_tj.Items.Add("16-17");
 			this.dudTime_tj.Location = new System.Drawing.Point(128, 160);
 			this.dudTime_tj.Name = "dudTime_tj";
@@ -314,8 +315,7 @@ namespace myVideo
 			bool   myflag   =true;  
 				while   (   myflag   )
 				{
-				// On failure the error is shown and the query runs again. The loop exits only
-				// after a successful fill.
+				// On failure the error is shown and the loop exits, leaving the list empty.
 				try
 				{
 
@@ -337,6 +337,7 @@ namespace myVideo
 				catch(Exception error)
 				{ 
 					MessageBox.Show(error.Message,"General Error");
+					myflag=false;
 				}
 				}
 		}
@@ -373,6 +374,7 @@ namespace myVideo
 				catch(Exception error)
 				{ 
 					MessageBox.Show(error.Message,"General Error");
+					myflag=false;
 				}
 				}
 		}
@@ -381,7 +383,8 @@ namespace myVideo
 		{
 			string dd;
 			// Steps the start date back one month, so month 1 wraps to month 12 of the previous
-			// year. The day is kept unchanged and the parts are not zero-padded.
+			// year. The day is kept, or the last day of a shorter month, and the parts are not
+			// zero-padded.
 			int mm =dtpSdate.Value.Month;
 			int yy =dtpSdate.Value.Year;
 			int dyy =dtpSdate.Value.Day;
@@ -392,7 +395,9 @@ namespace myVideo
 				mm=12;
 				yy=yy-1;
 			}
+			dyy=Math.Min(dyy,DateTime.DaysInMonth(yy,mm));
 			dd=yy.ToString()+"-"+ mm.ToString()+"-"+dyy.ToString();
+			dtpSdate.Value=DateTime.Parse(dd);
 
 			// The connection must exist before the lists are filled, since both populate methods
 			// use m_cnn without a null check.

@@ -711,6 +711,7 @@ namespace myVideo
 				case (int)moduleEnum.ABOUT_MY_VIDEO:
 					AboutForm about = new AboutForm();
 					about.ShowDialog();
+					about.Dispose();
 					break;
 				case (int)moduleEnum.EXIT:
 					System.Windows.Forms.Application.Exit();
@@ -789,6 +790,7 @@ namespace myVideo
 		{
 			AboutForm about = new AboutForm();
 			about.ShowDialog();
+			about.Dispose();
 		}
 	}
 }

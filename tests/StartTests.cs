@@ -52,6 +52,18 @@ public class StartTests
 	}
 
 	[Fact]
+	public void APageWhoseQueryFailsShowsTheErrorOnceAndOpens()
+	{
+		using (var main = App.Main("drop table tra_record; drop table tra_Area; drop table tra_errtype;"))
+		{
+			Assert.Equal(new[] { "General Error" }, App.Modals(() => App.Click(main, "taskItem1")));
+			Assert.Empty((DataView)App.Find<DataGrid>(main, "dg_browse").DataSource);
+			Assert.Equal(new[] { "General Error", "General Error" }, App.Modals(() => App.Click(main, "taskItem14")));
+			Assert.Equal("视频统计", App.Find<Form>(main, "countVideo").Text);
+		}
+	}
+
+	[Fact]
 	public void TheMainWindowDocksTheNavigationAtTheLeftAndThePagesBesideIt()
 	{
 		using (var main = App.Main())
