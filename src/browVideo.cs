@@ -162,8 +162,7 @@ namespace myVideo
 				{
 					for (int i =0;i<iColCount;i++)
 					{
-						object cellValue = dt.Rows[j][i];
-						sTest = cellValue.ToString().Trim();
+						sTest = dt.Rows[j][i].ToString().Trim();
 						if (sTest == "")
 							dt.Rows[j][i] = String.Empty;
 					}

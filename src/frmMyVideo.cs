@@ -777,8 +777,7 @@ namespace myVideo
 		/// </summary>
 		private void button1_Click(object sender, System.EventArgs e)
 		{
-			myVideo.camCapture.CaptureForm mw1 =new myVideo.camCapture.CaptureForm();
-			mw1.Show();
+			new myVideo.camCapture.CaptureForm().Show();
 		}
 
 		private void tbBrowser_Click(object sender, System.EventArgs e)
