@@ -361,7 +361,7 @@ namespace myVideo
 					m_cnn.Com  = new OleDbCommand(sql,m_cnn.cnn);
 					dataAdapter = new OleDbDataAdapter(m_cnn.Com);
 
-					OleDbCommandBuilder cmdbldErrType = new OleDbCommandBuilder(dataAdapter);
+					OleDbCommandBuilder cmdbldArea = new OleDbCommandBuilder(dataAdapter);
 					ds=new DataSet();
 
 					dataAdapter.Fill(ds,"Area");

@@ -72,7 +72,7 @@ namespace myVideo
 		private BrowserForm browserForm;
 		private OutputForm	outputForm;
 		private ProjectForm projectForm;
-		private navigateMain projectForm1;
+		private navigateMain navigateForm;
 		private addVideo projectaddVideo;
 		private addEmbdVideo projectaddEmbdVideo;
 		private browVideo projectbrowVideo;
@@ -734,10 +734,10 @@ namespace myVideo
 		/// </summary>
 		private void CreateNavigateForm()
 		{
-			if (projectForm1 == null)
-				projectForm1 = new navigateMain();
-			projectForm1.Show(dockPanel);
-			projectForm1.OntaskItem_Clicked+=new taskItem_Click(CreateProjectForm);
+			if (navigateForm == null)
+				navigateForm = new navigateMain();
+			navigateForm.Show(dockPanel);
+			navigateForm.OntaskItem_Clicked+=new taskItem_Click(CreateProjectForm);
 
 		}
 
