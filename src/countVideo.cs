@@ -283,8 +283,8 @@ namespace myVideo
 			string carid = txtcarid_tj.Text.Trim();
 			// Both pickers use the yyyy-MM-dd format, and that text is what gets bound as the date
 			// parameter.
-			string sdate = dtpSdate.Text.ToString();
-			string edate = dtpEdate.Text.ToString();
+			string sdate = dtpSdate.Text;
+			string edate = dtpEdate.Text;
 			OleDbCommand cmd = m_cnn.cnn.CreateCommand();
 
 			// OLE DB binds ? placeholders by position. Parameters must be added in query order,
@@ -415,8 +415,8 @@ namespace myVideo
 			// The combo's text is used, not its selected value, so text typed into the box is
 			// counted too.
 			string area = cbArea_tj.Text.Trim();
-			string sdate = dtpSdate.Text.ToString();
-			string edate = dtpEdate.Text.ToString();
+			string sdate = dtpSdate.Text;
+			string edate = dtpEdate.Text;
 			OleDbCommand cmd =m_cnn.cnn.CreateCommand();
 			cmd.CommandText = "select COUNT(tra_carid) FROM tra_record where tra_area=? and tra_date>=? and tra_date<=?";
 			cmd.Parameters.AddWithValue("@area", area);
@@ -432,8 +432,8 @@ namespace myVideo
 		private void btnerrtype_Click(object sender, System.EventArgs e)
 		{
 			string errtype = cbErrtype_tj.Text.Trim();
-			string sdate = dtpSdate.Text.ToString();
-			string edate = dtpEdate.Text.ToString();
+			string sdate = dtpSdate.Text;
+			string edate = dtpEdate.Text;
 			OleDbCommand cmd =m_cnn.cnn.CreateCommand();
 			cmd.CommandText = "select COUNT(tra_carid) FROM tra_record where tra_errtype=? and tra_date>=? and tra_date<=?";
 			cmd.Parameters.AddWithValue("@errtype", errtype);
@@ -454,8 +454,8 @@ namespace myVideo
 		{
 			// The value is a slot label such as "7-8", compared as text with tra_time.
 			string time = dudTime_tj.Text.Trim();
-			string sdate = dtpSdate.Text.ToString();
-			string edate = dtpEdate.Text.ToString();
+			string sdate = dtpSdate.Text;
+			string edate = dtpEdate.Text;
 			OleDbCommand cmd =m_cnn.cnn.CreateCommand();
 			cmd.CommandText = "select COUNT(tra_carid) FROM tra_record where tra_time=? and tra_date>=? and tra_date<=?";
 			cmd.Parameters.AddWithValue("@time", time);
